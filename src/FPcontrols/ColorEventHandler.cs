@@ -1,0 +1,5 @@
+namespace FPcontrols
+{
+	// Declaration
+	public delegate void ColorEventHandler(object sender, ColorEventArgs result);
+}
