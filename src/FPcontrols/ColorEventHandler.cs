@@ -1,5 +1,4 @@
 namespace FPcontrols
 {
-	// Declaration
 	public delegate void ColorEventHandler(object sender, ColorEventArgs result);
 }
