@@ -6,8 +6,7 @@ using System.IO;
 namespace FP_Uploader
 {
     /// <summary>
-    /// Handler for a single finished upload; the args type is not shown, so what it carries is set
-    /// by UploadEventArgs.
+    /// Handler for a single finished upload, reported through UploadEventArgs.
     /// </summary>
     internal delegate void UploadEventHandler(object sender, UploadEventArgs result);
     /// <summary>
